@@ -17,8 +17,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// operators and their invoker instantiations in the player. No method here needs a real
     /// object; every local is null.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Pattern shared by every comparison stub: reference the operator once statically, then

@@ -16,7 +16,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// linker could drop the whole type, since no code refers to it.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub also carries Preserve, because keeping the class does not by itself keep its

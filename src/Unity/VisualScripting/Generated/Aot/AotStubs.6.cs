@@ -10,8 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// class or a method, the linker can drop it, along with the operator and invoker references it
 	/// holds.
 	/// </summary>
-	[Preserve]
-	public class AotStubs 
+	public partial class AotStubs 
 	{
 		/// <summary>
 		/// Stub for the equality operator. The locals are typed UnityEngine.Object, so this binds

@@ -20,8 +20,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// can then reach them by reflection at runtime. The attribute on the class keeps the type
     /// itself alive even though no shown code refers to it.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub carries its own attribute because the class attribute alone does not keep the
