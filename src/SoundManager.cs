@@ -20,6 +20,11 @@ public class SoundManager : MonoBehaviour
     
     void Awake()
     {
+        // Awake replaces any sources assigned in the Inspector with fresh ones on this object, so
+        // they exist when the first scene's sceneLoaded comes, after Awake but before Start.
+        bgmSource = gameObject.AddComponent<AudioSource>();
+        effectSource = gameObject.AddComponent<AudioSource>();
+        soundSource = gameObject.AddComponent<AudioSource>();
         if (instance == null)
         {
             instance = this;
@@ -35,11 +40,6 @@ public class SoundManager : MonoBehaviour
     }
     void Start()
     {
-        // Start replaces any sources assigned in the Inspector with fresh ones on this object.
-        bgmSource = gameObject.AddComponent<AudioSource>();
-        effectSource = gameObject.AddComponent<AudioSource>();
-        soundSource = gameObject.AddComponent<AudioSource>();
-        // Start runs after Awake, so the sources exist before the first track plays.
         PlayBGM("cutsceneBGM");
     }
     public void PlayBGM(string clipName)

@@ -7,7 +7,7 @@ using Xunit;
 /// <summary>
 /// Drives SoundManager as the example does. SoundManager.instance, sceneLoaded and the console
 /// are shared, so these tests run one at a time, each from no instance, and read what plays and
-/// what is warned from the console. Sources: 1 is bgm, 2 effect, 3 sound, the order Start adds them.
+/// what is warned from the console. Sources: 1 is bgm, 2 effect, 3 sound, the order Awake adds them.
 /// </summary>
 public class SoundManagerTests : IDisposable
 {
@@ -124,6 +124,19 @@ public class SoundManagerTests : IDisposable
         SceneManager.LoadScene(sceneName);
 
         Assert.Equal(played, TakeOutput());
+    }
+
+    [Fact]
+    public void TheFirstSceneSwitchesBeforeStartOnTheSourcesStartPlaysOn()
+    {
+        Program.CreateSoundManager("SampleScene");
+
+        Assert.Equal(new[]
+        {
+            "SoundManager source 3 plays ambientMusic",
+            "SoundManager source 1 plays inGameBgm",
+            "SoundManager source 1 plays cutsceneBgm",
+        }, TakeOutput());
     }
 
     [Fact]
