@@ -29,7 +29,7 @@
 					// ahead-of-time build has no JIT, so a generic instantiation that no compiled
 					// code names cannot be created at run time when a visual script asks for it.
 					// The type arguments list the parameter type first and the bool result last.
-					StaticFunctionInvoker<UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, bool 
 					>
@@ -38,8 +38,8 @@
 					// conversion operator is static. This call and the one below use different
 					// overloads, so each overload becomes part of the compiled code for these type
 					// arguments.
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -57,15 +57,15 @@
 					// Two UnityEngine.Object parameters and a bool result, in the order of the
 					// binary operator's signature. A different count or order names a different
 					// instantiation than the one an equality node needs.
-					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, UnityEngine.Object, bool 
 					>
 					(null);
 					// Both operands follow the null target, in the same order as the operator's
 					// parameters.
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o1, o2);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o1, o2);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -81,13 +81,13 @@
 					
 					// This is the same instantiation as in the equality stub above, so deleting
 					// either of the two stubs still leaves it in the build.
-					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o1, o2);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o1, o2);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -102,13 +102,13 @@
 				bool r = (bool)o;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -121,13 +121,13 @@
 				bool r = o1 == o2;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o1, o2);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o1, o2);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -139,13 +139,13 @@
 				bool r = o1 != o2;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o1, o2);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o1, o2);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -160,13 +160,13 @@
 				bool r = (bool)o;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -179,13 +179,13 @@
 				bool r = o1 == o2;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o1, o2);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o1, o2);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -197,13 +197,13 @@
 				bool r = o1 != o2;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o1, o2);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o1, o2);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -217,13 +217,13 @@
 				bool r = (bool)o;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -236,13 +236,13 @@
 				bool r = o1 == o2;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o1, o2);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o1, o2);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -254,13 +254,13 @@
 				bool r = o1 != o2;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o1, o2);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o1, o2);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -275,13 +275,13 @@
 				bool r = (bool)o;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -294,13 +294,13 @@
 				bool r = o1 == o2;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o1, o2);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o1, o2);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -312,13 +312,13 @@
 				bool r = o1 != o2;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o1, o2);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o1, o2);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -332,13 +332,13 @@
 				bool r = (bool)o;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -351,13 +351,13 @@
 				bool r = o1 == o2;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o1, o2);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o1, o2);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -369,13 +369,13 @@
 				bool r = o1 != o2;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o1, o2);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o1, o2);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -390,13 +390,13 @@
 				bool r = (bool)o;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -409,13 +409,13 @@
 				bool r = o1 == o2;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o1, o2);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o1, o2);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -427,13 +427,13 @@
 				bool r = o1 != o2;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o1, o2);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o1, o2);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -447,13 +447,13 @@
 				bool r = (bool)o;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -466,13 +466,13 @@
 				bool r = o1 == o2;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o1, o2);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o1, o2);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -484,13 +484,13 @@
 				bool r = o1 != o2;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o1, o2);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o1, o2);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -505,13 +505,13 @@
 				bool r = (bool)o;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -524,13 +524,13 @@
 				bool r = o1 == o2;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o1, o2);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o1, o2);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -542,13 +542,13 @@
 				bool r = o1 != o2;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o1, o2);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o1, o2);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -562,13 +562,13 @@
 				bool r = (bool)o;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -581,13 +581,13 @@
 				bool r = o1 == o2;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o1, o2);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o1, o2);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -599,13 +599,13 @@
 				bool r = o1 != o2;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o1, o2);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o1, o2);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -620,13 +620,13 @@
 				bool r = (bool)o;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -639,13 +639,13 @@
 				bool r = o1 == o2;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o1, o2);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o1, o2);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -657,13 +657,13 @@
 				bool r = o1 != o2;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o1, o2);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o1, o2);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -678,13 +678,13 @@
 				bool r = (bool)o;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -697,13 +697,13 @@
 				bool r = o1 == o2;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o1, o2);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o1, o2);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -715,13 +715,13 @@
 				bool r = o1 != o2;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o1, o2);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o1, o2);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -735,13 +735,13 @@
 				bool r = (bool)o;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -754,13 +754,13 @@
 				bool r = o1 == o2;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o1, o2);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o1, o2);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -772,13 +772,13 @@
 				bool r = o1 != o2;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o1, o2);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o1, o2);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -792,13 +792,13 @@
 				bool r = (bool)o;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -811,13 +811,13 @@
 				bool r = o1 == o2;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o1, o2);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o1, o2);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -829,13 +829,13 @@
 				bool r = o1 != o2;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o1, o2);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o1, o2);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -850,13 +850,13 @@
 				bool r = (bool)o;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -869,13 +869,13 @@
 				bool r = o1 == o2;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o1, o2);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o1, o2);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -887,13 +887,13 @@
 				bool r = o1 != o2;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o1, o2);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o1, o2);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -907,13 +907,13 @@
 				bool r = (bool)o;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -926,13 +926,13 @@
 				bool r = o1 == o2;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o1, o2);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o1, o2);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -944,13 +944,13 @@
 				bool r = o1 != o2;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o1, o2);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o1, o2);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -964,13 +964,13 @@
 				bool r = (bool)o;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -983,13 +983,13 @@
 				bool r = o1 == o2;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o1, o2);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o1, o2);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -1001,13 +1001,13 @@
 				bool r = o1 != o2;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o1, o2);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o1, o2);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -1021,13 +1021,13 @@
 				bool r = (bool)o;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -1040,13 +1040,13 @@
 				bool r = o1 == o2;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o1, o2);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o1, o2);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -1058,13 +1058,13 @@
 				bool r = o1 != o2;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o1, o2);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o1, o2);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -1079,13 +1079,13 @@
 				bool r = (bool)o;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -1098,13 +1098,13 @@
 				bool r = o1 == o2;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o1, o2);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o1, o2);
+					invoker.Invoke(null);
 				}
 			}
 
@@ -1116,13 +1116,13 @@
 				bool r = o1 != o2;
 				{
 					
-					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> Unity_VisualScripting_InvokeMember_Precomputed =
+					StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker =
 					new StaticFunctionInvoker <
 					UnityEngine.Object, UnityEngine.Object, bool 
 					>
 					(null);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null, o1, o2);
-					Unity_VisualScripting_InvokeMember_Precomputed.Invoke(null);
+					invoker.Invoke(null, o1, o2);
+					invoker.Invoke(null);
 				}
 			}
 		}
