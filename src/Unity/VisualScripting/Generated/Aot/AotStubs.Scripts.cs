@@ -38,18 +38,18 @@ namespace Unity.VisualScripting.Generated.Aot
             // Both locals are typed as UnityObject rather than the component class, so the
             // comparison below binds to the UnityEngine.Object equality operator. That is the
             // operator the graph resolves for any component, whatever its own class.
-            UnityObject BulletCollision = default;
-            UnityObject UnityObject = default;
+            UnityObject left = default;
+            UnityObject right = default;
             // Writing the operator out as a direct call gives the stripper a static reference to
             // op_Equality. The result is stored only so the expression compiles as a statement.
-            bool arg0 = BulletCollision == UnityObject;
+            bool result = left == right;
             // Naming the closed generic StaticFunctionInvoker with two Object arguments and a bool
             // result makes the ahead-of-time compiler emit native code for that instantiation.
             // Reflection alone cannot create it on platforms without a JIT.
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // This is the call shape with each argument passed separately, which the invoker uses
             // when it knows the argument count.
-            invoker0.Invoke(null, BulletCollision, UnityObject);
+            invoker0.Invoke(null, left, right);
             // This second call shape takes a single argument, so the Invoke overload it binds to
             // is also referenced and kept. Removing either line can leave that path without
             // compiled code.
@@ -64,13 +64,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void BulletCollision_op_Inequality()
         {
-            UnityObject BulletCollision = default;
-            UnityObject UnityObject = default;
+            UnityObject left = default;
+            UnityObject right = default;
             // The != is typed on UnityObject, so it binds to the engine's op_Inequality and not to
             // a reference comparison.
-            bool arg0 = BulletCollision != UnityObject;
+            bool result = left != right;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, BulletCollision, UnityObject);
+            invoker0.Invoke(null, left, right);
             invoker0.Invoke(null);
         }
 
@@ -86,22 +86,22 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void CameraController_op_Equality()
         {
-            UnityObject CameraController = default;
-            UnityObject UnityObject = default;
-            bool arg0 = CameraController == UnityObject;
+            UnityObject left = default;
+            UnityObject right = default;
+            bool result = left == right;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, CameraController, UnityObject);
+            invoker0.Invoke(null, left, right);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void CameraController_op_Inequality()
         {
-            UnityObject CameraController = default;
-            UnityObject UnityObject = default;
-            bool arg0 = CameraController != UnityObject;
+            UnityObject left = default;
+            UnityObject right = default;
+            bool result = left != right;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, CameraController, UnityObject);
+            invoker0.Invoke(null, left, right);
             invoker0.Invoke(null);
         }
 
@@ -112,15 +112,15 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void CameraController_op_Implicit()
         {
-            UnityObject CameraController = default;
+            UnityObject operand = default;
             // The explicit cast invokes the implicit bool operator declared on UnityEngine.Object.
             // Deleting the cast removes the only static reference to op_Implicit in this method.
-            bool arg0 = (bool)CameraController;
+            bool result = (bool)operand;
             // The invoker here has one Object argument and a bool result. It is a different
             // generic instantiation from the two-argument one, so it needs its own reference.
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             // This is the one-argument explicit call shape, matching the unary operator.
-            invoker0.Invoke(null, CameraController);
+            invoker0.Invoke(null, operand);
             // This repeats the single-argument form so that overload's instantiation is also
             // emitted for the one-parameter invoker.
             invoker0.Invoke(null);
@@ -137,32 +137,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void CutsceneManager_op_Equality()
         {
-            UnityObject CutsceneManager = default;
-            UnityObject UnityObject = default;
-            bool arg0 = CutsceneManager == UnityObject;
+            UnityObject left = default;
+            UnityObject right = default;
+            bool result = left == right;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, CutsceneManager, UnityObject);
+            invoker0.Invoke(null, left, right);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void CutsceneManager_op_Inequality()
         {
-            UnityObject CutsceneManager = default;
-            UnityObject UnityObject = default;
-            bool arg0 = CutsceneManager != UnityObject;
+            UnityObject left = default;
+            UnityObject right = default;
+            bool result = left != right;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, CutsceneManager, UnityObject);
+            invoker0.Invoke(null, left, right);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void CutsceneManager_op_Implicit()
         {
-            UnityObject CutsceneManager = default;
-            bool arg0 = (bool)CutsceneManager;
+            UnityObject operand = default;
+            bool result = (bool)operand;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, CutsceneManager);
+            invoker0.Invoke(null, operand);
             invoker0.Invoke(null);
         }
 
@@ -177,22 +177,22 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Enemy_op_Equality()
         {
-            UnityObject Enemy = default;
-            UnityObject UnityObject = default;
-            bool arg0 = Enemy == UnityObject;
+            UnityObject left = default;
+            UnityObject right = default;
+            bool result = left == right;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, Enemy, UnityObject);
+            invoker0.Invoke(null, left, right);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void Enemy_op_Inequality()
         {
-            UnityObject Enemy = default;
-            UnityObject UnityObject = default;
-            bool arg0 = Enemy != UnityObject;
+            UnityObject left = default;
+            UnityObject right = default;
+            bool result = left != right;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, Enemy, UnityObject);
+            invoker0.Invoke(null, left, right);
             invoker0.Invoke(null);
         }
 
@@ -203,10 +203,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Enemy_op_Implicit()
         {
-            UnityObject Enemy = default;
-            bool arg0 = (bool)Enemy;
+            UnityObject operand = default;
+            bool result = (bool)operand;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, Enemy);
+            invoker0.Invoke(null, operand);
             invoker0.Invoke(null);
         }
 
@@ -217,32 +217,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void EnemyFSM_op_Equality()
         {
-            UnityObject EnemyFSM = default;
-            UnityObject UnityObject = default;
-            bool arg0 = EnemyFSM == UnityObject;
+            UnityObject left = default;
+            UnityObject right = default;
+            bool result = left == right;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, EnemyFSM, UnityObject);
+            invoker0.Invoke(null, left, right);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void EnemyFSM_op_Inequality()
         {
-            UnityObject EnemyFSM = default;
-            UnityObject UnityObject = default;
-            bool arg0 = EnemyFSM != UnityObject;
+            UnityObject left = default;
+            UnityObject right = default;
+            bool result = left != right;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, EnemyFSM, UnityObject);
+            invoker0.Invoke(null, left, right);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void EnemyFSM_op_Implicit()
         {
-            UnityObject EnemyFSM = default;
-            bool arg0 = (bool)EnemyFSM;
+            UnityObject operand = default;
+            bool result = (bool)operand;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, EnemyFSM);
+            invoker0.Invoke(null, operand);
             invoker0.Invoke(null);
         }
 
@@ -253,32 +253,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void EnemyMovement_op_Equality()
         {
-            UnityObject EnemyMovement = default;
-            UnityObject UnityObject = default;
-            bool arg0 = EnemyMovement == UnityObject;
+            UnityObject left = default;
+            UnityObject right = default;
+            bool result = left == right;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, EnemyMovement, UnityObject);
+            invoker0.Invoke(null, left, right);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void EnemyMovement_op_Inequality()
         {
-            UnityObject EnemyMovement = default;
-            UnityObject UnityObject = default;
-            bool arg0 = EnemyMovement != UnityObject;
+            UnityObject left = default;
+            UnityObject right = default;
+            bool result = left != right;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, EnemyMovement, UnityObject);
+            invoker0.Invoke(null, left, right);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void EnemyMovement_op_Implicit()
         {
-            UnityObject EnemyMovement = default;
-            bool arg0 = (bool)EnemyMovement;
+            UnityObject operand = default;
+            bool result = (bool)operand;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, EnemyMovement);
+            invoker0.Invoke(null, operand);
             invoker0.Invoke(null);
         }
 
@@ -289,32 +289,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void EnemySpawner_op_Equality()
         {
-            UnityObject EnemySpawner = default;
-            UnityObject UnityObject = default;
-            bool arg0 = EnemySpawner == UnityObject;
+            UnityObject left = default;
+            UnityObject right = default;
+            bool result = left == right;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, EnemySpawner, UnityObject);
+            invoker0.Invoke(null, left, right);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void EnemySpawner_op_Inequality()
         {
-            UnityObject EnemySpawner = default;
-            UnityObject UnityObject = default;
-            bool arg0 = EnemySpawner != UnityObject;
+            UnityObject left = default;
+            UnityObject right = default;
+            bool result = left != right;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, EnemySpawner, UnityObject);
+            invoker0.Invoke(null, left, right);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void EnemySpawner_op_Implicit()
         {
-            UnityObject EnemySpawner = default;
-            bool arg0 = (bool)EnemySpawner;
+            UnityObject operand = default;
+            bool result = (bool)operand;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, EnemySpawner);
+            invoker0.Invoke(null, operand);
             invoker0.Invoke(null);
         }
 
@@ -325,32 +325,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void FPSDisplay_op_Equality()
         {
-            UnityObject FPSDisplay = default;
-            UnityObject UnityObject = default;
-            bool arg0 = FPSDisplay == UnityObject;
+            UnityObject left = default;
+            UnityObject right = default;
+            bool result = left == right;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, FPSDisplay, UnityObject);
+            invoker0.Invoke(null, left, right);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void FPSDisplay_op_Inequality()
         {
-            UnityObject FPSDisplay = default;
-            UnityObject UnityObject = default;
-            bool arg0 = FPSDisplay != UnityObject;
+            UnityObject left = default;
+            UnityObject right = default;
+            bool result = left != right;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, FPSDisplay, UnityObject);
+            invoker0.Invoke(null, left, right);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void FPSDisplay_op_Implicit()
         {
-            UnityObject FPSDisplay = default;
-            bool arg0 = (bool)FPSDisplay;
+            UnityObject operand = default;
+            bool result = (bool)operand;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, FPSDisplay);
+            invoker0.Invoke(null, operand);
             invoker0.Invoke(null);
         }
 
@@ -361,32 +361,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void GameManager_op_Equality()
         {
-            UnityObject GameManager = default;
-            UnityObject UnityObject = default;
-            bool arg0 = GameManager == UnityObject;
+            UnityObject left = default;
+            UnityObject right = default;
+            bool result = left == right;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, GameManager, UnityObject);
+            invoker0.Invoke(null, left, right);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void GameManager_op_Inequality()
         {
-            UnityObject GameManager = default;
-            UnityObject UnityObject = default;
-            bool arg0 = GameManager != UnityObject;
+            UnityObject left = default;
+            UnityObject right = default;
+            bool result = left != right;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, GameManager, UnityObject);
+            invoker0.Invoke(null, left, right);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void GameManager_op_Implicit()
         {
-            UnityObject GameManager = default;
-            bool arg0 = (bool)GameManager;
+            UnityObject operand = default;
+            bool result = (bool)operand;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, GameManager);
+            invoker0.Invoke(null, operand);
             invoker0.Invoke(null);
         }
 
@@ -397,32 +397,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void PauseMenu_op_Equality()
         {
-            UnityObject PauseMenu = default;
-            UnityObject UnityObject = default;
-            bool arg0 = PauseMenu == UnityObject;
+            UnityObject left = default;
+            UnityObject right = default;
+            bool result = left == right;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, PauseMenu, UnityObject);
+            invoker0.Invoke(null, left, right);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void PauseMenu_op_Inequality()
         {
-            UnityObject PauseMenu = default;
-            UnityObject UnityObject = default;
-            bool arg0 = PauseMenu != UnityObject;
+            UnityObject left = default;
+            UnityObject right = default;
+            bool result = left != right;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, PauseMenu, UnityObject);
+            invoker0.Invoke(null, left, right);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void PauseMenu_op_Implicit()
         {
-            UnityObject PauseMenu = default;
-            bool arg0 = (bool)PauseMenu;
+            UnityObject operand = default;
+            bool result = (bool)operand;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, PauseMenu);
+            invoker0.Invoke(null, operand);
             invoker0.Invoke(null);
         }
 
@@ -437,22 +437,22 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Player_op_Equality()
         {
-            UnityObject Player = default;
-            UnityObject UnityObject = default;
-            bool arg0 = Player == UnityObject;
+            UnityObject left = default;
+            UnityObject right = default;
+            bool result = left == right;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, Player, UnityObject);
+            invoker0.Invoke(null, left, right);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void Player_op_Inequality()
         {
-            UnityObject Player = default;
-            UnityObject UnityObject = default;
-            bool arg0 = Player != UnityObject;
+            UnityObject left = default;
+            UnityObject right = default;
+            bool result = left != right;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, Player, UnityObject);
+            invoker0.Invoke(null, left, right);
             invoker0.Invoke(null);
         }
 
@@ -463,10 +463,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Player_op_Implicit()
         {
-            UnityObject Player = default;
-            bool arg0 = (bool)Player;
+            UnityObject operand = default;
+            bool result = (bool)operand;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, Player);
+            invoker0.Invoke(null, operand);
             invoker0.Invoke(null);
         }
 
@@ -477,32 +477,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void PlayerMovement_op_Equality()
         {
-            UnityObject PlayerMovement = default;
-            UnityObject UnityObject = default;
-            bool arg0 = PlayerMovement == UnityObject;
+            UnityObject left = default;
+            UnityObject right = default;
+            bool result = left == right;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, PlayerMovement, UnityObject);
+            invoker0.Invoke(null, left, right);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void PlayerMovement_op_Inequality()
         {
-            UnityObject PlayerMovement = default;
-            UnityObject UnityObject = default;
-            bool arg0 = PlayerMovement != UnityObject;
+            UnityObject left = default;
+            UnityObject right = default;
+            bool result = left != right;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, PlayerMovement, UnityObject);
+            invoker0.Invoke(null, left, right);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void PlayerMovement_op_Implicit()
         {
-            UnityObject PlayerMovement = default;
-            bool arg0 = (bool)PlayerMovement;
+            UnityObject operand = default;
+            bool result = (bool)operand;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, PlayerMovement);
+            invoker0.Invoke(null, operand);
             invoker0.Invoke(null);
         }
 
@@ -513,32 +513,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void PlayerShooting_op_Equality()
         {
-            UnityObject PlayerShooting = default;
-            UnityObject UnityObject = default;
-            bool arg0 = PlayerShooting == UnityObject;
+            UnityObject left = default;
+            UnityObject right = default;
+            bool result = left == right;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, PlayerShooting, UnityObject);
+            invoker0.Invoke(null, left, right);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void PlayerShooting_op_Inequality()
         {
-            UnityObject PlayerShooting = default;
-            UnityObject UnityObject = default;
-            bool arg0 = PlayerShooting != UnityObject;
+            UnityObject left = default;
+            UnityObject right = default;
+            bool result = left != right;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, PlayerShooting, UnityObject);
+            invoker0.Invoke(null, left, right);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void PlayerShooting_op_Implicit()
         {
-            UnityObject PlayerShooting = default;
-            bool arg0 = (bool)PlayerShooting;
+            UnityObject operand = default;
+            bool result = (bool)operand;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, PlayerShooting);
+            invoker0.Invoke(null, operand);
             invoker0.Invoke(null);
         }
 
@@ -549,32 +549,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void SaiMovement_op_Equality()
         {
-            UnityObject SaiMovement = default;
-            UnityObject UnityObject = default;
-            bool arg0 = SaiMovement == UnityObject;
+            UnityObject left = default;
+            UnityObject right = default;
+            bool result = left == right;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, SaiMovement, UnityObject);
+            invoker0.Invoke(null, left, right);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void SaiMovement_op_Inequality()
         {
-            UnityObject SaiMovement = default;
-            UnityObject UnityObject = default;
-            bool arg0 = SaiMovement != UnityObject;
+            UnityObject left = default;
+            UnityObject right = default;
+            bool result = left != right;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, SaiMovement, UnityObject);
+            invoker0.Invoke(null, left, right);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void SaiMovement_op_Implicit()
         {
-            UnityObject SaiMovement = default;
-            bool arg0 = (bool)SaiMovement;
+            UnityObject operand = default;
+            bool result = (bool)operand;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, SaiMovement);
+            invoker0.Invoke(null, operand);
             invoker0.Invoke(null);
         }
 
@@ -585,32 +585,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void SoundManager_op_Equality()
         {
-            UnityObject SoundManager = default;
-            UnityObject UnityObject = default;
-            bool arg0 = SoundManager == UnityObject;
+            UnityObject left = default;
+            UnityObject right = default;
+            bool result = left == right;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, SoundManager, UnityObject);
+            invoker0.Invoke(null, left, right);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void SoundManager_op_Inequality()
         {
-            UnityObject SoundManager = default;
-            UnityObject UnityObject = default;
-            bool arg0 = SoundManager != UnityObject;
+            UnityObject left = default;
+            UnityObject right = default;
+            bool result = left != right;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, SoundManager, UnityObject);
+            invoker0.Invoke(null, left, right);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void SoundManager_op_Implicit()
         {
-            UnityObject SoundManager = default;
-            bool arg0 = (bool)SoundManager;
+            UnityObject operand = default;
+            bool result = (bool)operand;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, SoundManager);
+            invoker0.Invoke(null, operand);
             invoker0.Invoke(null);
         }
 
@@ -625,32 +625,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Readme_op_Equality()
         {
-            UnityObject Readme = default;
-            UnityObject UnityObject = default;
-            bool arg0 = Readme == UnityObject;
+            UnityObject left = default;
+            UnityObject right = default;
+            bool result = left == right;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, Readme, UnityObject);
+            invoker0.Invoke(null, left, right);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void Readme_op_Inequality()
         {
-            UnityObject Readme = default;
-            UnityObject UnityObject = default;
-            bool arg0 = Readme != UnityObject;
+            UnityObject left = default;
+            UnityObject right = default;
+            bool result = left != right;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, Readme, UnityObject);
+            invoker0.Invoke(null, left, right);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void Readme_op_Implicit()
         {
-            UnityObject Readme = default;
-            bool arg0 = (bool)Readme;
+            UnityObject operand = default;
+            bool result = (bool)operand;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, Readme);
+            invoker0.Invoke(null, operand);
             invoker0.Invoke(null);
         }
 
@@ -665,32 +665,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityChan_AutoBlink_op_Equality()
         {
-            UnityObject UnityChan_AutoBlink = default;
-            UnityObject UnityObject = default;
-            bool arg0 = UnityChan_AutoBlink == UnityObject;
+            UnityObject left = default;
+            UnityObject right = default;
+            bool result = left == right;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, UnityChan_AutoBlink, UnityObject);
+            invoker0.Invoke(null, left, right);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityChan_AutoBlink_op_Inequality()
         {
-            UnityObject UnityChan_AutoBlink = default;
-            UnityObject UnityObject = default;
-            bool arg0 = UnityChan_AutoBlink != UnityObject;
+            UnityObject left = default;
+            UnityObject right = default;
+            bool result = left != right;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, UnityChan_AutoBlink, UnityObject);
+            invoker0.Invoke(null, left, right);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityChan_AutoBlink_op_Implicit()
         {
-            UnityObject UnityChan_AutoBlink = default;
-            bool arg0 = (bool)UnityChan_AutoBlink;
+            UnityObject operand = default;
+            bool result = (bool)operand;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, UnityChan_AutoBlink);
+            invoker0.Invoke(null, operand);
             invoker0.Invoke(null);
         }
 
@@ -701,32 +701,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityChan_CameraController_op_Equality()
         {
-            UnityObject UnityChan_CameraController = default;
-            UnityObject UnityObject = default;
-            bool arg0 = UnityChan_CameraController == UnityObject;
+            UnityObject left = default;
+            UnityObject right = default;
+            bool result = left == right;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, UnityChan_CameraController, UnityObject);
+            invoker0.Invoke(null, left, right);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityChan_CameraController_op_Inequality()
         {
-            UnityObject UnityChan_CameraController = default;
-            UnityObject UnityObject = default;
-            bool arg0 = UnityChan_CameraController != UnityObject;
+            UnityObject left = default;
+            UnityObject right = default;
+            bool result = left != right;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, UnityChan_CameraController, UnityObject);
+            invoker0.Invoke(null, left, right);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityChan_CameraController_op_Implicit()
         {
-            UnityObject UnityChan_CameraController = default;
-            bool arg0 = (bool)UnityChan_CameraController;
+            UnityObject operand = default;
+            bool result = (bool)operand;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, UnityChan_CameraController);
+            invoker0.Invoke(null, operand);
             invoker0.Invoke(null);
         }
 
@@ -737,32 +737,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityChan_FaceUpdate_op_Equality()
         {
-            UnityObject UnityChan_FaceUpdate = default;
-            UnityObject UnityObject = default;
-            bool arg0 = UnityChan_FaceUpdate == UnityObject;
+            UnityObject left = default;
+            UnityObject right = default;
+            bool result = left == right;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, UnityChan_FaceUpdate, UnityObject);
+            invoker0.Invoke(null, left, right);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityChan_FaceUpdate_op_Inequality()
         {
-            UnityObject UnityChan_FaceUpdate = default;
-            UnityObject UnityObject = default;
-            bool arg0 = UnityChan_FaceUpdate != UnityObject;
+            UnityObject left = default;
+            UnityObject right = default;
+            bool result = left != right;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, UnityChan_FaceUpdate, UnityObject);
+            invoker0.Invoke(null, left, right);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityChan_FaceUpdate_op_Implicit()
         {
-            UnityObject UnityChan_FaceUpdate = default;
-            bool arg0 = (bool)UnityChan_FaceUpdate;
+            UnityObject operand = default;
+            bool result = (bool)operand;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, UnityChan_FaceUpdate);
+            invoker0.Invoke(null, operand);
             invoker0.Invoke(null);
         }
 
@@ -773,32 +773,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityChan_IdleChanger_op_Equality()
         {
-            UnityObject UnityChan_IdleChanger = default;
-            UnityObject UnityObject = default;
-            bool arg0 = UnityChan_IdleChanger == UnityObject;
+            UnityObject left = default;
+            UnityObject right = default;
+            bool result = left == right;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, UnityChan_IdleChanger, UnityObject);
+            invoker0.Invoke(null, left, right);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityChan_IdleChanger_op_Inequality()
         {
-            UnityObject UnityChan_IdleChanger = default;
-            UnityObject UnityObject = default;
-            bool arg0 = UnityChan_IdleChanger != UnityObject;
+            UnityObject left = default;
+            UnityObject right = default;
+            bool result = left != right;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, UnityChan_IdleChanger, UnityObject);
+            invoker0.Invoke(null, left, right);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityChan_IdleChanger_op_Implicit()
         {
-            UnityObject UnityChan_IdleChanger = default;
-            bool arg0 = (bool)UnityChan_IdleChanger;
+            UnityObject operand = default;
+            bool result = (bool)operand;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker0.Invoke(null, UnityChan_IdleChanger);
+            invoker0.Invoke(null, operand);
             invoker0.Invoke(null);
         }
 
