@@ -42,15 +42,14 @@ namespace Unity.VisualScripting.Generated.Aot
             bool b = left == right;
 
             // <summary> Object, Object, bool </summary>
-            var ctor1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            // The arguments are cast to Object to match the invoker's generic parameters exactly.
-            // Without the cast, the call would not pick the two-argument overload for this
-            // instantiation.
-            ctor1.Invoke(null, (Object) left, (Object) right);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            // Both arguments convert to Object, the invoker's generic parameters, so this call
+            // picks the two-argument overload for this instantiation.
+            invoker.Invoke(null, left, right);
             // The parameterless overload is called as well, so both invoke paths get compiled for
             // the same generic instantiation. Removing either call can leave that path without
             // native code in an ahead-of-time build.
-            ctor1.Invoke(null);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -63,28 +62,28 @@ namespace Unity.VisualScripting.Generated.Aot
             bool b = left != right;
 
             // <summary> Object, Object, bool </summary>
-            var ctor1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            ctor1.Invoke(null, (Object) left, (Object) right);
-            ctor1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Text_op_Implicit()
         {
-            Text b = null;
+            Text operand = null;
             // This assignment references the implicit conversion to bool, which is what a graph
             // uses when it tests whether an object is alive. For a null reference, Unity's
             // conversion returns false.
-            bool result = b;
+            bool result = operand;
 
             // <summary> Object, bool </summary>
-            var ctor = new StaticFunctionInvoker<Object, bool>(null);
-            // The cast to Object lines the argument up with the invoker's first generic parameter,
-            // so this overload is the one that gets compiled.
-            ctor.Invoke(null, (Object) b);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            // The argument converts to Object, the invoker's first generic parameter, so this
+            // overload is the one that gets compiled.
+            invoker.Invoke(null, operand);
             // The call with no arguments keeps the other overload of the same instantiation
             // compiled too.
-            ctor.Invoke(null);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -95,9 +94,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool b = left == right;
 
             // <summary> Object, Object, bool </summary>
-            var ctor1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            ctor1.Invoke(null, (Object) left, (Object) right);
-            ctor1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -108,9 +107,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool b = left != right;
 
             // <summary> Object, Object, bool </summary>
-            var ctor1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            ctor1.Invoke(null, (Object) left, (Object) right);
-            ctor1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -118,13 +117,13 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // Toggle follows the same three-stub pattern as the other components: one each for
             // bool conversion, equality and inequality.
-            Toggle b = null;
-            bool result = b;
+            Toggle operand = null;
+            bool result = operand;
 
             // <summary> Object, bool </summary>
-            var ctor = new StaticFunctionInvoker<Object, bool>(null);
-            ctor.Invoke(null, (Object) b);
-            ctor.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -135,9 +134,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool b = left == right;
 
             // <summary> Object, Object, bool </summary>
-            var ctor1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            ctor1.Invoke(null, (Object) left, (Object) right);
-            ctor1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -148,21 +147,21 @@ namespace Unity.VisualScripting.Generated.Aot
             bool b = left != right;
 
             // <summary> Object, Object, bool </summary>
-            var ctor1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            ctor1.Invoke(null, (Object) left, (Object) right);
-            ctor1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UI_ToggleGroup_op_Implicit()
         {
-            ToggleGroup b = null;
-            bool result = b;
+            ToggleGroup operand = null;
+            bool result = operand;
 
             // <summary> Object, bool </summary>
-            var ctor = new StaticFunctionInvoker<Object, bool>(null);
-            ctor.Invoke(null, (Object) b);
-            ctor.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -173,9 +172,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool b = left == right;
 
             // <summary> Object, Object, bool </summary>
-            var ctor1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            ctor1.Invoke(null, (Object) left, (Object) right);
-            ctor1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -186,9 +185,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool b = left != right;
 
             // <summary> Object, Object, bool </summary>
-            var ctor1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            ctor1.Invoke(null, (Object) left, (Object) right);
-            ctor1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -196,13 +195,13 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // The mesh effect base type is stubbed apart from Outline, PositionAsUV1 and Shadow
             // below, because each type is looked up on its own.
-            BaseMeshEffect b = null;
-            bool result = b;
+            BaseMeshEffect operand = null;
+            bool result = operand;
 
             // <summary> Object, bool </summary>
-            var ctor = new StaticFunctionInvoker<Object, bool>(null);
-            ctor.Invoke(null, (Object) b);
-            ctor.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -213,9 +212,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool b = left == right;
 
             // <summary> Object, Object, bool </summary>
-            var ctor1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            ctor1.Invoke(null, (Object) left, (Object) right);
-            ctor1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -226,21 +225,21 @@ namespace Unity.VisualScripting.Generated.Aot
             bool b = left != right;
 
             // <summary> Object, Object, bool </summary>
-            var ctor1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            ctor1.Invoke(null, (Object) left, (Object) right);
-            ctor1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Outline_op_Implicit()
         {
-            Outline b = null;
-            bool result = b;
+            Outline operand = null;
+            bool result = operand;
 
             // <summary> Object, bool </summary>
-            var ctor = new StaticFunctionInvoker<Object, bool>(null);
-            ctor.Invoke(null, (Object) b);
-            ctor.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -251,9 +250,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool b = left == right;
 
             // <summary> Object, Object, bool </summary>
-            var ctor1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            ctor1.Invoke(null, (Object) left, (Object) right);
-            ctor1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -264,21 +263,21 @@ namespace Unity.VisualScripting.Generated.Aot
             bool b = left != right;
 
             // <summary> Object, Object, bool </summary>
-            var ctor1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            ctor1.Invoke(null, (Object) left, (Object) right);
-            ctor1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UI_PositionAsUV1_op_Implicit()
         {
-            PositionAsUV1 b = null;
-            bool result = b;
+            PositionAsUV1 operand = null;
+            bool result = operand;
 
             // <summary> Object, bool </summary>
-            var ctor = new StaticFunctionInvoker<Object, bool>(null);
-            ctor.Invoke(null, (Object) b);
-            ctor.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -289,9 +288,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool b = left == right;
 
             // <summary> Object, Object, bool </summary>
-            var ctor1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            ctor1.Invoke(null, (Object) left, (Object) right);
-            ctor1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -302,21 +301,21 @@ namespace Unity.VisualScripting.Generated.Aot
             bool b = left != right;
 
             // <summary> Object, Object, bool </summary>
-            var ctor1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            ctor1.Invoke(null, (Object) left, (Object) right);
-            ctor1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Shadow_op_Implicit()
         {
-            Shadow b = null;
-            bool result = b;
+            Shadow operand = null;
+            bool result = operand;
 
             // <summary> Object, bool </summary>
-            var ctor = new StaticFunctionInvoker<Object, bool>(null);
-            ctor.Invoke(null, (Object) b);
-            ctor.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -327,9 +326,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool b = left == right;
 
             // <summary> Object, Object, bool </summary>
-            var ctor1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            ctor1.Invoke(null, (Object) left, (Object) right);
-            ctor1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -340,9 +339,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool b = left != right;
 
             // <summary> Object, Object, bool </summary>
-            var ctor1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            ctor1.Invoke(null, (Object) left, (Object) right);
-            ctor1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -351,15 +350,15 @@ namespace Unity.VisualScripting.Generated.Aot
             // The fully qualified name avoids bringing the UIElements namespace into the whole
             // file, where its type names could clash with those from the uGUI namespaces already
             // imported.
-            UnityEngine.UIElements.PanelEventHandler b = null;
+            UnityEngine.UIElements.PanelEventHandler operand = null;
             // The bool conversion is kept for the UIElements event handler in the same way as for
             // the uGUI components, so graphs can test it for being alive.
-            bool result = b;
+            bool result = operand;
 
             // <summary> Object, bool </summary>
-            var ctor = new StaticFunctionInvoker<Object, bool>(null);
-            ctor.Invoke(null, (Object) b);
-            ctor.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -370,9 +369,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool b = left == right;
 
             // <summary> Object, Object, bool </summary>
-            var ctor1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            ctor1.Invoke(null, (Object) left, (Object) right);
-            ctor1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -383,9 +382,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool b = left != right;
 
             // <summary> Object, Object, bool </summary>
-            var ctor1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            ctor1.Invoke(null, (Object) left, (Object) right);
-            ctor1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -393,13 +392,13 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // This is qualified like the handler above, for the same reason: to keep the
             // UIElements namespace out of the file's imports.
-            UnityEngine.UIElements.PanelRaycaster b = null;
-            bool result = b;
+            UnityEngine.UIElements.PanelRaycaster operand = null;
+            bool result = operand;
 
             // <summary> Object, bool </summary>
-            var ctor = new StaticFunctionInvoker<Object, bool>(null);
-            ctor.Invoke(null, (Object) b);
-            ctor.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -410,9 +409,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool b = left == right;
 
             // <summary> Object, Object, bool </summary>
-            var ctor1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            ctor1.Invoke(null, (Object) left, (Object) right);
-            ctor1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -423,9 +422,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool b = left != right;
 
             // <summary> Object, Object, bool </summary>
-            var ctor1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            ctor1.Invoke(null, (Object) left, (Object) right);
-            ctor1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -433,13 +432,13 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // EventSystem is kept like the UI components, because graphs compare it and test it in
             // the same ways.
-            EventSystem b = null;
-            bool result = b;
+            EventSystem operand = null;
+            bool result = operand;
 
             // <summary> Object, bool </summary>
-            var ctor = new StaticFunctionInvoker<Object, bool>(null);
-            ctor.Invoke(null, (Object) b);
-            ctor.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -450,9 +449,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool b = left == right;
 
             // <summary> Object, Object, bool </summary>
-            var ctor1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            ctor1.Invoke(null, (Object) left, (Object) right);
-            ctor1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -463,21 +462,21 @@ namespace Unity.VisualScripting.Generated.Aot
             bool b = left != right;
 
             // <summary> Object, Object, bool </summary>
-            var ctor1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            ctor1.Invoke(null, (Object) left, (Object) right);
-            ctor1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_EventTrigger_op_Implicit()
         {
-            EventTrigger b = null;
-            bool result = b;
+            EventTrigger operand = null;
+            bool result = operand;
 
             // <summary> Object, bool </summary>
-            var ctor = new StaticFunctionInvoker<Object, bool>(null);
-            ctor.Invoke(null, (Object) b);
-            ctor.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -488,9 +487,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool b = left == right;
 
             // <summary> Object, Object, bool </summary>
-            var ctor1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            ctor1.Invoke(null, (Object) left, (Object) right);
-            ctor1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -501,9 +500,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool b = left != right;
 
             // <summary> Object, Object, bool </summary>
-            var ctor1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            ctor1.Invoke(null, (Object) left, (Object) right);
-            ctor1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -511,13 +510,13 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // The input base type gets its own stubs, because a graph may refer to it directly
             // rather than to a derived module.
-            BaseInput b = null;
-            bool result = b;
+            BaseInput operand = null;
+            bool result = operand;
 
             // <summary> Object, bool </summary>
-            var ctor = new StaticFunctionInvoker<Object, bool>(null);
-            ctor.Invoke(null, (Object) b);
-            ctor.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -528,9 +527,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool b = left == right;
 
             // <summary> Object, Object, bool </summary>
-            var ctor1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            ctor1.Invoke(null, (Object) left, (Object) right);
-            ctor1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -541,9 +540,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool b = left != right;
 
             // <summary> Object, Object, bool </summary>
-            var ctor1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            ctor1.Invoke(null, (Object) left, (Object) right);
-            ctor1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -552,13 +551,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // The module base type and each module type below get separate stubs. A graph node is
             // bound to the type it names, so covering only a base type is not assumed to cover the
             // derived ones.
-            BaseInputModule b = null;
-            bool result = b;
+            BaseInputModule operand = null;
+            bool result = operand;
 
             // <summary> Object, bool </summary>
-            var ctor = new StaticFunctionInvoker<Object, bool>(null);
-            ctor.Invoke(null, (Object) b);
-            ctor.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -569,9 +568,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool b = left == right;
 
             // <summary> Object, Object, bool </summary>
-            var ctor1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            ctor1.Invoke(null, (Object) left, (Object) right);
-            ctor1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -582,21 +581,21 @@ namespace Unity.VisualScripting.Generated.Aot
             bool b = left != right;
 
             // <summary> Object, Object, bool </summary>
-            var ctor1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            ctor1.Invoke(null, (Object) left, (Object) right);
-            ctor1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_PointerInputModule_op_Implicit()
         {
-            PointerInputModule b = null;
-            bool result = b;
+            PointerInputModule operand = null;
+            bool result = operand;
 
             // <summary> Object, bool </summary>
-            var ctor = new StaticFunctionInvoker<Object, bool>(null);
-            ctor.Invoke(null, (Object) b);
-            ctor.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -607,9 +606,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool b = left == right;
 
             // <summary> Object, Object, bool </summary>
-            var ctor1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            ctor1.Invoke(null, (Object) left, (Object) right);
-            ctor1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -620,21 +619,21 @@ namespace Unity.VisualScripting.Generated.Aot
             bool b = left != right;
 
             // <summary> Object, Object, bool </summary>
-            var ctor1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            ctor1.Invoke(null, (Object) left, (Object) right);
-            ctor1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_StandaloneInputModule_op_Implicit()
         {
-            StandaloneInputModule b = null;
-            bool result = b;
+            StandaloneInputModule operand = null;
+            bool result = operand;
 
             // <summary> Object, bool </summary>
-            var ctor = new StaticFunctionInvoker<Object, bool>(null);
-            ctor.Invoke(null, (Object) b);
-            ctor.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -645,9 +644,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool b = left == right;
 
             // <summary> Object, Object, bool </summary>
-            var ctor1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            ctor1.Invoke(null, (Object) left, (Object) right);
-            ctor1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -658,9 +657,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool b = left != right;
 
             // <summary> Object, Object, bool </summary>
-            var ctor1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            ctor1.Invoke(null, (Object) left, (Object) right);
-            ctor1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -668,13 +667,13 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // The raycaster base type is kept separately from the 2D and 3D physics raycasters
             // below, for the same reason.
-            BaseRaycaster b = null;
-            bool result = b;
+            BaseRaycaster operand = null;
+            bool result = operand;
 
             // <summary> Object, bool </summary>
-            var ctor = new StaticFunctionInvoker<Object, bool>(null);
-            ctor.Invoke(null, (Object) b);
-            ctor.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -685,9 +684,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool b = left == right;
 
             // <summary> Object, Object, bool </summary>
-            var ctor1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            ctor1.Invoke(null, (Object) left, (Object) right);
-            ctor1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -698,21 +697,21 @@ namespace Unity.VisualScripting.Generated.Aot
             bool b = left != right;
 
             // <summary> Object, Object, bool </summary>
-            var ctor1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            ctor1.Invoke(null, (Object) left, (Object) right);
-            ctor1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Implicit()
         {
-            Physics2DRaycaster b = null;
-            bool result = b;
+            Physics2DRaycaster operand = null;
+            bool result = operand;
 
             // <summary> Object, bool </summary>
-            var ctor = new StaticFunctionInvoker<Object, bool>(null);
-            ctor.Invoke(null, (Object) b);
-            ctor.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -723,9 +722,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool b = left == right;
 
             // <summary> Object, Object, bool </summary>
-            var ctor1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            ctor1.Invoke(null, (Object) left, (Object) right);
-            ctor1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -736,21 +735,21 @@ namespace Unity.VisualScripting.Generated.Aot
             bool b = left != right;
 
             // <summary> Object, Object, bool </summary>
-            var ctor1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            ctor1.Invoke(null, (Object) left, (Object) right);
-            ctor1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Implicit()
         {
-            PhysicsRaycaster b = null;
-            bool result = b;
+            PhysicsRaycaster operand = null;
+            bool result = operand;
 
             // <summary> Object, bool </summary>
-            var ctor = new StaticFunctionInvoker<Object, bool>(null);
-            ctor.Invoke(null, (Object) b);
-            ctor.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -761,9 +760,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool b = left == right;
 
             // <summary> Object, Object, bool </summary>
-            var ctor1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            ctor1.Invoke(null, (Object) left, (Object) right);
-            ctor1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -774,9 +773,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool b = left != right;
 
             // <summary> Object, Object, bool </summary>
-            var ctor1 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            ctor1.Invoke(null, (Object) left, (Object) right);
-            ctor1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -785,13 +784,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // UIBehaviour is the common base of the UI components above. Only its bool conversion
             // is stubbed here, so its equality and inequality operators are not kept by this
             // class.
-            UIBehaviour b = null;
-            bool result = b;
+            UIBehaviour operand = null;
+            bool result = operand;
 
             // <summary> Object, bool </summary>
-            var ctor = new StaticFunctionInvoker<Object, bool>(null);
-            ctor.Invoke(null, (Object) b);
-            ctor.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, operand);
+            invoker.Invoke(null);
         }
     }
 }
